@@ -6,7 +6,7 @@ namespace Telbevio
 	{
 		public ricFormLabel ()
 		{
-			this.TextColor = Color.FromHex ("#FFF");
+			this.TextColor = Color.White;
 			// The leading byte is alpha, so this blue is slightly translucent, unlike the button's
 			// opaque fill.
 			this.BackgroundColor = Color.FromHex ("#cc0086b3");
